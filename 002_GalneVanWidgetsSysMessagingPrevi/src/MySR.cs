@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+namespace GalneVan.Widgets.SysMessagingPreviewList.Contacts {
+
+    /// <summary>
+    /// Keeps the system look for everything else; only the border drawing is replaced, so toolbars
+    /// render borderless.
+    /// </summary>
+    public class MySR : ToolStripSystemRenderer
+    {
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+        public MySR()
+        {
+
+        }
+
+        /// <summary>
+        /// Empty on purpose: skipping the base call means no border is ever painted.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e)
+        {
+        }
+    }
+}
