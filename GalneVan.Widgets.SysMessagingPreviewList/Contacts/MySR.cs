@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 namespace GalneVan.Widgets.SysMessagingPreviewList.Contacts {
 
     /// <summary>
@@ -8,7 +7,6 @@ namespace GalneVan.Widgets.SysMessagingPreviewList.Contacts {
     /// </summary>
     public class MySR : ToolStripSystemRenderer
     {
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public MySR()
         {
 
@@ -17,7 +15,6 @@ namespace GalneVan.Widgets.SysMessagingPreviewList.Contacts {
         /// <summary>
         /// Empty on purpose: skipping the base call means no border is ever painted.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e)
         {
         }
